@@ -9,6 +9,12 @@ public partial class AnimationStateMap : IDisposable {
   /// </summary>
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+
+  public AnimationStateMap(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// Both constructors build a new native map and pass true, so the new wrapper is marked as the
   /// owner.
@@ -34,6 +40,13 @@ public partial class AnimationStateMap : IDisposable {
 
   ~AnimationStateMap() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) OgreBindingsPINVOKE.delete_AnimationStateMap(swigCPtr);
+    swigCMemOwn = false;
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
   }
 
   public uint size() {

@@ -6,6 +6,12 @@ using System.Runtime.InteropServices;
 public partial class AnimationStateSet : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+
+  public AnimationStateSet(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   public AnimationStateSet() : this(OgreBindingsPINVOKE.new_AnimationStateSet__SWIG_0(), true) {
   }
 
@@ -32,6 +38,13 @@ public partial class AnimationStateSet : IDisposable {
 
   ~AnimationStateSet() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) OgreBindingsPINVOKE.delete_AnimationStateSet(swigCPtr);
+    swigCMemOwn = false;
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
   }
 
   /// <summary>

@@ -7,6 +7,11 @@ public partial class AnimationTrack : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  public AnimationTrack(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   public static HandleRef getCPtr(AnimationTrack obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
@@ -19,6 +24,13 @@ public partial class AnimationTrack : IDisposable {
 
   ~AnimationTrack() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) OgreBindingsPINVOKE.delete_AnimationTrack(swigCPtr);
+    swigCMemOwn = false;
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
   }
 
   /// <summary>

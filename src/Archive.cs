@@ -7,6 +7,11 @@ public partial class Archive : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  public Archive(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   public static HandleRef getCPtr(Archive obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
@@ -19,6 +24,13 @@ public partial class Archive : IDisposable {
 
   ~Archive() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) OgreBindingsPINVOKE.delete_Archive(swigCPtr);
+    swigCMemOwn = false;
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
   }
 
   public string getName() {

@@ -14,6 +14,11 @@ public partial class StringConverter : IDisposable {
   /// clears it so that another owner frees the object instead.
   /// </summary>
   protected bool swigCMemOwn;
+
+  public StringConverter(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
   
   /// <summary>
   /// The wrapper owns the native object built here, so the owner flag is passed as true.
@@ -45,6 +50,13 @@ public partial class StringConverter : IDisposable {
   /// </summary>
   ~StringConverter() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) OgreBindingsPINVOKE.delete_StringConverter(swigCPtr);
+    swigCMemOwn = false;
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
   }
   
   /// <summary>

@@ -9,6 +9,11 @@ public partial class StringUtil : IDisposable {
   /// </summary>
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+
+  public StringUtil(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
   
   /// <summary>
   /// The new native object is owned by this wrapper (true) and released when the wrapper is
@@ -39,6 +44,13 @@ public partial class StringUtil : IDisposable {
   /// </summary>
   ~StringUtil() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) OgreBindingsPINVOKE.delete_StringUtil(swigCPtr);
+    swigCMemOwn = false;
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
   }
   
   /// <summary>
