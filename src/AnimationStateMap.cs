@@ -64,6 +64,7 @@ public partial class AnimationStateMap : IDisposable {
 
   public AnimationState get(string key) {
     IntPtr cPtr = OgreBindingsPINVOKE.AnimationStateMap_get(swigCPtr, key);
+    if (OgreBindingsPINVOKE.SWIGPendingException.Pending) throw OgreBindingsPINVOKE.SWIGPendingException.Retrieve();
     // Entries come back unowned because the map keeps them; a zero native pointer becomes null.
     AnimationState ret = (cPtr == IntPtr.Zero) ? null : new AnimationState(cPtr, false);
     return ret;

@@ -285,12 +285,9 @@ public partial class StringConverter : IDisposable {
     return ret;
   }
 
-  /// <summary>
-  /// Unlike parseInt and parseLong, the unsigned parsers never check for a pending native
-  /// exception, so a native failure is not raised by them.
-  /// </summary>
   public static uint parseUnsignedInt(string val) {
     uint ret = OgreBindingsPINVOKE.StringConverter_parseUnsignedInt(val);
+    if (OgreBindingsPINVOKE.SWIGPendingException.Pending) throw OgreBindingsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -309,6 +306,7 @@ public partial class StringConverter : IDisposable {
   /// </summary>
   public static uint parseUnsignedLong(string val) {
     uint ret = OgreBindingsPINVOKE.StringConverter_parseUnsignedLong(val);
+    if (OgreBindingsPINVOKE.SWIGPendingException.Pending) throw OgreBindingsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -60,6 +60,7 @@ public class AnimationTests {
       Assert.Contains("walk", Assert.Throws<ApplicationException>(() => set.createAnimationState("walk", 0, 1)).Message);
       Assert.Throws<ApplicationException>(() => set.getAnimationState("run"));
       Assert.Throws<ApplicationException>(() => map.del("run"));
+      Assert.Throws<ArgumentNullException>(() => map.get(null));
     }
   }
 

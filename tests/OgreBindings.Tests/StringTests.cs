@@ -42,6 +42,8 @@ public class StringTests {
   [Fact]
   public void NullStringOrValueThrowsArgumentNullException() {
     Assert.Throws<ArgumentNullException>(() => StringConverter.parseReal(null));
+    Assert.Throws<ArgumentNullException>(() => StringConverter.parseUnsignedInt(null));
+    Assert.Throws<ArgumentNullException>(() => StringConverter.parseUnsignedLong(null));
     Assert.Throws<ArgumentNullException>(() => StringUtil.split("a b", null));
     Assert.Throws<ArgumentNullException>(() => StringConverter.toString((OgreVector3)null));
     Assert.Throws<ArgumentNullException>(() => StringConverter.toString(1.5f, 2, 4, ' ', null));
